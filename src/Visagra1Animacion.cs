@@ -12,7 +12,6 @@ public class Visagra1Animacion : MonoBehaviour {
 	void Awake(){
 		// Animator is not required by the attribute; without one the click throws.
 		animator = GetComponent<Animator> ();
-		AudioSource audioPrefab = GetComponent<AudioSource> ();
 		
 	}
 	void OnMouseDown()
