@@ -2,12 +2,12 @@ using UnityEngine;
 
 public class CambiarEscena3 : MonoBehaviour {
 
-	private float cambiarEscena3 = 22.5f;
+	private float tiempoCambioEscena = 22.5f;
 	// Use this for initialization
 	void Start ()
 	{
 		// After 22.5 seconds the scene moves on; the method name string must match exactly.
-		Invoke ("CargarNivelJuego", cambiarEscena3);
+		Invoke ("CargarNivelJuego", tiempoCambioEscena);
 	}
 	
 	// Update is called once per frame
